@@ -1,0 +1,5 @@
+namespace WpfApplication2 {
+    public partial class App : System.Windows.Application {
+    }
+
+}
