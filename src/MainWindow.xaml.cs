@@ -5,7 +5,7 @@ namespace WpfApplication2 {
         }
         private void TextBox1_OnPreviewKeyDown(object sender, System.Windows.Input.KeyEventArgs e) {
             try {
-                if (System.Char.IsDigit((char)(System.Windows.Input.KeyInterop.VirtualKeyFromKey(e.Key))) || (e.Key == System.Windows.Input.Key.Back) || (e.Key == System.Windows.Input.Key.Return)) {
+                if ((System.Char.IsDigit((char)(System.Windows.Input.KeyInterop.VirtualKeyFromKey(e.Key))) && ((e.KeyboardDevice.Modifiers & System.Windows.Input.ModifierKeys.Shift) == 0)) || ((e.Key >= System.Windows.Input.Key.NumPad0) && (e.Key <= System.Windows.Input.Key.NumPad9)) || (e.Key == System.Windows.Input.Key.Back) || (e.Key == System.Windows.Input.Key.Return)) {
                     if (e.Key == System.Windows.Input.Key.Return) {
                         if (TextBox1.Text != "") {
                             this.Slider1.Value = int.Parse(this.TextBox1.Text);
